@@ -4,29 +4,17 @@ using System.ComponentModel;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
-using GrapeCity.ActiveReports.SectionReportModel;
 using GrapeCity.Win.MultiRow;
 using cls共通;
 using clsBUMON;
 using clsCommDB;
 using clsKMF;
-using clsKMFSUB;
-using clsSETMF;
-using clsSIIRE;
-using clsSNAME;
 using ProductMaster;
-using clsSYSTM;
-using clsTANTO;
 using TaxMaster;
-using clsTENPO;
 using clsURTZ;
 using cntFkeyPanel86;
-using cntHaedPanel86;
 using frmMASTER_GET;
 using FrmMT2_SYOHN_GET;
-using frmSK_DENP_GET;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -96,7 +84,7 @@ namespace SalesDetailEntry
             modH0501YA.gobjSYOHN.mudtSYOHN[0].EffectiveTaxNo1 = modH0501YA.gobjBumon.mudtBUMON[0].EffectiveTaxNo1;
             modH0501YA.gobjSYOHN.mudtSYOHN[0].EffectiveTaxNo2 = modH0501YA.gobjBumon.mudtBUMON[0].EffectiveTaxNo2;
             modH0501YA.gobjSYOHN.mudtSYOHN[0].EffectiveTaxNoD = modH0501YA.gobjBumon.mudtBUMON[0].EffectiveTaxNoD;
-            modH0501YA.gudtMeisaiMemo[intMRow +1].syohn = modH0501YA.gobjSYOHN.mudtSYOHN[0];
+            modH0501YA.gudtMeisaiMemo[intMRow +1].ProductData = modH0501YA.gobjSYOHN.mudtSYOHN[0];
             modH0501YA.gudtMeisaiMemo[intMRow + 1].TaxInfo1 = TaxInfo1;
             modH0501YA.gudtMeisaiMemo[intMRow + 1].TaxInfo2 = TaxInfo2;
             modH0501YA.gudtMeisaiMemo[intMRow + 1].TaxInfoD = TaxInfoD;
@@ -490,7 +478,7 @@ namespace SalesDetailEntry
                 }
                 //対象税率列へセット
                 mrsMeisai[j, "TAX"].Value = modMyTool.fncGetTaxName(modH0501YA.gudtMeisai[i].intTAXKUBN, modH0501YA.gudtMeisai[i].decTAXRATE);
-                modH0501YA.gudtMeisaiMemo[j + 1].syohn = modH0501YA.gobjSYOHN.mudtSYOHN[0];
+                modH0501YA.gudtMeisaiMemo[j + 1].ProductData = modH0501YA.gobjSYOHN.mudtSYOHN[0];
                 modH0501YA.gudtMeisaiMemo[j + 1].TaxInfo1 = TaxInfo1;
                 modH0501YA.gudtMeisaiMemo[j + 1].TaxInfo2 = TaxInfo2;
                 modH0501YA.gudtMeisaiMemo[j + 1].TaxInfoD = TaxInfoD;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Oracle.DataAccess.Client;
 
 namespace SalesDetailEntry
 {
