@@ -3,6 +3,8 @@ using System.Collections.Specialized;
 using System.Configuration;
 using System.Windows.Forms;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("SalesDetailEntry.Tests")]
+
 namespace SalesDetailEntry
 {
     static class Program
