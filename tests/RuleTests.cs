@@ -38,5 +38,30 @@ namespace SalesDetailEntry.Tests
             Assert.Equal(blnOK, jan.Fnc顧客ラベル処理());
             Assert.Equal(lngOut, jan.mlngOutJAN);
         }
+    
+        [Theory]
+        [InlineData("4901234567894", true)]
+        [InlineData("4901234567893", false)]     // wrong check digit
+        [InlineData("49123456", true)]           // JAN-8
+        [InlineData("49123457", false)]
+        [InlineData("12345", true)]              // an in-store code has no check digit
+        [InlineData("49012345678940", false)]    // 14 digits
+        [InlineData("12a", false)]
+        public void ProductCodeCheck(string strJAN, bool blnOK)
+        {
+            Assert.Equal(blnOK, modMyTool.fncCheckJAN_Tool(strJAN, true));
+        }
+
+        [Theory]
+        [InlineData(0, 1098, 1045)]    // rounding down: 1098.9, 1045.45
+        [InlineData(1, 1099, 1045)]    // half up
+        [InlineData(2, 1099, 1046)]    // up
+        public void RoundingModesOfTax(int intMode, int intWithTax, int intWithoutTax)
+        {
+            var tax = new cls共通.mclsTAX();
+            Assert.Equal(intWithTax, tax.GetPriceWithTax(999, 10, 0, intMode));
+            Assert.Equal(intWithoutTax, tax.GetPriceWithoutTax(1150, 10, 0, intMode));
+            Assert.Equal(-modMyTool.fncRound(10.5m, 0, intMode), modMyTool.fncRound(-10.5m, 0, intMode));
+        }
     }
 }
