@@ -38,6 +38,21 @@ namespace SalesDetailEntry.Tests
 
         private static Timer mTimer;
 
+        /// <summary>Runs act on the next dialog the screen opens, once.</summary>
+        public static void OnDialog(Action<Form> act)
+        {
+            if (mTimer != null) mTimer.Dispose();
+            var timer = mTimer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Visible && f.Modal && !(f is SalesDetailForm)) { timer.Stop(); act(f); return; }
+                }
+            };
+            timer.Start();
+        }
+
         /// <summary>Answers each message box shown from now on with the button whose text holds one of the words; returns their messages.</summary>
         public static List<string> Answer(params string[] words)
         {
