@@ -36,18 +36,18 @@ namespace SalesDetailEntry.Tests
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
         }
 
-        private static Timer mTimer;
+        private static Timer mTimer, mDialogTimer;
 
         /// <summary>Runs act on the next dialog the screen opens, once.</summary>
         public static void OnDialog(Action<Form> act)
         {
-            if (mTimer != null) mTimer.Dispose();
-            var timer = mTimer = new Timer { Interval = 50 };
+            if (mDialogTimer != null) mDialogTimer.Dispose();
+            var timer = mDialogTimer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.Visible && f.Modal && !(f is SalesDetailForm)) { timer.Stop(); act(f); return; }
+                    if (f.Visible && f.Modal && !(f is SalesDetailForm) && f.GetType().Name != "MessageBoxForm") { timer.Stop(); act(f); return; }
                 }
             };
             timer.Start();

@@ -155,9 +155,12 @@ namespace SalesDetailEntry
             {
                 subSet_CellKOSU(i - 1, modH0501YA.gudtMeisai[i].decKOSU);
             }
-            mrsMeisai.Rows.Clear();
+            mrsMeisai.CurrentCellPosition = new GrapeCity.Win.MultiRow.CellPosition(0, "JAN");
+            mrsMeisai.RowCount = 1;
+            mrsMeisai.Rows[0].SetValues(new object[mrsMeisai.ColumnCount]);
             sub表示HeddaKey(udtKey, udtT);
             subDisp_MrsGrid(udtKey, intReadMax);
+            mrsMeisai.RefreshEdit();
             subTotal_Mrs();
             modH0501YA.genmMode = modH0501YA.処理Mode.修正;
         }
