@@ -151,7 +151,7 @@ namespace GrapeCity.Win.MultiRow
         public static readonly SelectionAction MoveToNextCell = new SelectionAction(0, 1);
     }
 
-    /// <summary>数値セル（テンプレートとして Selectable と新規行の値を持つ）</summary>
+    /// <summary>数値セル（列のテンプレートとして Selectable と新規行の値を持つ）</summary>
     public class NumericUpDownCell : DataGridViewTextBoxCell
     {
         public bool Selectable = true;
@@ -160,21 +160,13 @@ namespace GrapeCity.Win.MultiRow
         public override Type EditType { get { return typeof(NumericUpDownEditingControl); } }
         public override Type ValueType { get { return typeof(decimal); } }
 
-        public override object Clone()
-        {
-            NumericUpDownCell cell = (NumericUpDownCell)base.Clone();
-            cell.Selectable = Selectable;
-            cell.DefaultValue = DefaultValue;
-            return cell;
-        }
-
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             NumericUpDownEditingControl ctl = (NumericUpDownEditingControl)DataGridView.EditingControl;
+            string strText = Convert.ToString(initialFormattedValue);
             decimal dec;
-            ctl.Text = initialFormattedValue == null ? "" : initialFormattedValue.ToString();
-            ctl.Value = decimal.TryParse(ctl.Text, out dec) ? Math.Max(ctl.Minimum, Math.Min(ctl.Maximum, dec)) : 0m;
-            ctl.Text = initialFormattedValue == null ? "" : initialFormattedValue.ToString();
+            ctl.Value = decimal.TryParse(strText, out dec) ? Math.Max(ctl.Minimum, Math.Min(ctl.Maximum, dec)) : 0m;
+            ctl.Text = strText;
         }
     }
 

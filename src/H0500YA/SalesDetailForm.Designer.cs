@@ -509,104 +509,104 @@ namespace SalesDetailEntry
 			//
 			this.colITEM.HeaderText = "部門";
 			this.colITEM.Name = "ITEM";
-			this.colITEM.Width = 60;
+			this.colITEM.Width = 50;
 			((GrapeCity.Win.MultiRow.NumericUpDownCell)this.colITEM.CellTemplate).Selectable = false;
 			//
 			//colJAN_NM
 			//
 			this.colJAN_NM.HeaderText = "品名";
 			this.colJAN_NM.Name = "JAN_NM";
-			this.colJAN_NM.Width = 150;
+			this.colJAN_NM.Width = 120;
 			this.colJAN_NM.ReadOnly = true;
 			//
 			//colHINBAN_CD
 			//
 			this.colHINBAN_CD.HeaderText = "品番";
 			this.colHINBAN_CD.Name = "HINBAN_CD";
-			this.colHINBAN_CD.Width = 70;
+			this.colHINBAN_CD.Width = 60;
 			this.colHINBAN_CD.ReadOnly = true;
 			//
 			//colCOLOR
 			//
 			this.colCOLOR.HeaderText = "色";
 			this.colCOLOR.Name = "COLOR";
-			this.colCOLOR.Width = 60;
+			this.colCOLOR.Width = 50;
 			this.colCOLOR.ReadOnly = true;
 			//
 			//colSIZE_A
 			//
 			this.colSIZE_A.HeaderText = "サイズ";
 			this.colSIZE_A.Name = "SIZE_A";
-			this.colSIZE_A.Width = 50;
+			this.colSIZE_A.Width = 45;
 			this.colSIZE_A.ReadOnly = true;
 			//
 			//colSIIRE_NM
 			//
 			this.colSIIRE_NM.HeaderText = "仕入先";
 			this.colSIIRE_NM.Name = "SIIRE_NM";
-			this.colSIIRE_NM.Width = 80;
+			this.colSIIRE_NM.Width = 70;
 			this.colSIIRE_NM.ReadOnly = true;
 			//
 			//colKISETU
 			//
 			this.colKISETU.HeaderText = "季節";
 			this.colKISETU.Name = "KISETU";
-			this.colKISETU.Width = 50;
+			this.colKISETU.Width = 45;
 			this.colKISETU.ReadOnly = true;
 			//
 			//colKOSU
 			//
 			this.colKOSU.HeaderText = "数量";
 			this.colKOSU.Name = "KOSU";
-			this.colKOSU.Width = 50;
+			this.colKOSU.Width = 45;
 			((GrapeCity.Win.MultiRow.NumericUpDownCell)this.colKOSU.CellTemplate).DefaultValue = 1m;
 			//
 			//colHKIN
 			//
 			this.colHKIN.HeaderText = "標準売価";
 			this.colHKIN.Name = "HKIN";
-			this.colHKIN.Width = 70;
+			this.colHKIN.Width = 65;
 			((GrapeCity.Win.MultiRow.NumericUpDownCell)this.colHKIN.CellTemplate).Selectable = false;
 			//
 			//colURKIN
 			//
 			this.colURKIN.HeaderText = "売上単価";
 			this.colURKIN.Name = "URKIN";
-			this.colURKIN.Width = 70;
+			this.colURKIN.Width = 65;
 			//
 			//colWARIBIKI
 			//
 			this.colWARIBIKI.HeaderText = "割引率";
 			this.colWARIBIKI.Name = "WARIBIKI";
-			this.colWARIBIKI.Width = 50;
+			this.colWARIBIKI.Width = 45;
 			((GrapeCity.Win.MultiRow.NumericUpDownCell)this.colWARIBIKI.CellTemplate).DefaultValue = 0m;
 			//
 			//colNEBIKI
 			//
 			this.colNEBIKI.HeaderText = "値引";
 			this.colNEBIKI.Name = "NEBIKI";
-			this.colNEBIKI.Width = 60;
+			this.colNEBIKI.Width = 55;
 			this.colNEBIKI.ReadOnly = true;
 			//
 			//colURKEI
 			//
 			this.colURKEI.HeaderText = "金額";
 			this.colURKEI.Name = "URKEI";
-			this.colURKEI.Width = 70;
+			this.colURKEI.Width = 65;
 			this.colURKEI.ReadOnly = true;
 			//
 			//colTAX
 			//
 			this.colTAX.HeaderText = "税";
 			this.colTAX.Name = "TAX";
-			this.colTAX.Width = 50;
+			this.colTAX.Width = 45;
 			this.colTAX.ReadOnly = true;
 			//
 			//colchkDelete
 			//
 			this.colchkDelete.HeaderText = "取消";
 			this.colchkDelete.Name = "chkDelete";
-			this.colchkDelete.Width = 40;
+			this.colchkDelete.Width = 35;
 			this.colchkDelete.ReadOnly = true;
 			this.colchkDelete.TrueValue = 1;
 			this.colchkDelete.FalseValue = 0;
