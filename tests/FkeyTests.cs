@@ -40,6 +40,20 @@ namespace SalesDetailEntry.Tests
         }
 
         [Fact]
+        public void EnterOnHistoryRowClosesIt()
+        {
+            using (var frm = LineTests.Open())
+            {
+                LineTests.Key(frm, 0, "JAN", "4901234567894");
+                Screen.OnDialog(f => { ((frmMASTER_GET.mfrmMASTER_GET)f).dgvList.Focus(); Screen.Type(f, "\r"); });
+                Screen.Call(frm, "SalesDetailForm_KeyDown", frm, new KeyEventArgs(Keys.F7));
+                Application.DoEvents();
+                Assert.True(frm.Visible && frm.Enabled);
+                Assert.Same(frm.mrsMeisai, frm.ActiveControl);
+            }
+        }
+
+        [Fact]
         public void F8ShowsCustomerHistory()
         {
             using (var frm = Screen.Open())

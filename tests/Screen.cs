@@ -36,6 +36,32 @@ namespace SalesDetailEntry.Tests
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
         }
 
+        /// <summary>Types keys into the focused control, as the message loop hands them on.</summary>
+        public static void Type(Form frm, string keys)
+        {
+            foreach (char ch in keys)
+            {
+                Control c = Focused(frm);
+                var msg = Message.Create(c.Handle, 0x100, (IntPtr)ch, IntPtr.Zero);   // WM_KEYDOWN ("\r" = Keys.Enter)
+                if (!c.PreProcessMessage(ref msg))
+                {
+                    Call(c, "WndProc", msg);
+                    Call(c, "WndProc", Message.Create(c.Handle, 0x102, (IntPtr)ch, IntPtr.Zero));   // WM_CHAR
+                }
+                Application.DoEvents();
+            }
+        }
+
+        static Control Focused(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                Control f = c.Focused ? c : Focused(c);
+                if (f != null) return f;
+            }
+            return null;
+        }
+
         private static Timer mTimer, mDialogTimer;
 
         /// <summary>Runs act on the next dialog the screen opens, once.</summary>

@@ -73,10 +73,11 @@ namespace frmMASTER_GET
             }
         }
 
-        /// <summary>選択行を返して閉じる</summary>
+        /// <summary>選択行を返して閉じる（コードのない一覧は選ばずに閉じる）</summary>
         public virtual void subChoose()
         {
             if (dgvList.CurrentRow == null) return;
+            if (!mdvList.Table.Columns.Contains("CD")) { DialogResult = DialogResult.Cancel; return; }
             DataRowView drv = (DataRowView)dgvList.CurrentRow.DataBoundItem;
             mlngOutCD = Convert.ToInt64(drv["CD"]);
             mstrOutNM = Convert.ToString(drv["NM"]);
