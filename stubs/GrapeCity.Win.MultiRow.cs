@@ -108,6 +108,14 @@ namespace GrapeCity.Win.MultiRow
             if (CellContentClick != null && e.RowIndex >= 0) CellContentClick(this, new CellEventArgs(e.RowIndex, Columns[e.ColumnIndex].Name));
         }
 
+        /// <summary>Enter は値を確定して次のセルへ（確定できなければそのセルのまま）</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.Enter) return base.ProcessCmdKey(ref msg, keyData);
+            if (EndEdit()) SelectionActions.MoveToNextCell.Execute(this);
+            return true;
+        }
+
         protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
         {
             base.OnCellValidating(e);
@@ -188,7 +196,7 @@ namespace GrapeCity.Win.MultiRow
         public object EditingControlFormattedValue
         {
             get { return Text; }
-            set { Text = Convert.ToString(value); }
+            set { Text = Convert.ToString(value); Select(0, Text.Length); }   //表示した値は選択（入力で置き換える）
         }
 
         public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context) { return Text; }

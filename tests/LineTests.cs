@@ -53,6 +53,33 @@ namespace SalesDetailEntry.Tests
         }
 
         [Fact]
+        public void EnterMovesToNextCellAndOnToNextLine()
+        {
+            using (var frm = Open())
+            {
+                frm.mrsMeisai.Focus();
+                Screen.Type(frm, "4901234567894\r");
+                Assert.Equal("0 KOSU", frm.mrsMeisai.CurrentRow.Index + " " + frm.mrsMeisai.CurrentCell.Name);
+                Screen.Type(frm, "\r\r\r4901234567900\r");    // 売上単価, 割引率, next line
+                Assert.Equal(new object[] { "ワイシャツ", "緑茶" }, new[] { frm.mrsMeisai[0, "JAN_NM"].Value, frm.mrsMeisai[1, "JAN_NM"].Value });
+                Screen.Type(frm, "\r\r\r0\r");
+                Assert.Equal("2 ITEM", frm.mrsMeisai.CurrentRow.Index + " " + frm.mrsMeisai.CurrentCell.Name);
+            }
+        }
+
+        [Fact]
+        public void TypedQuantityReplacesValueOfEnteredCell()
+        {
+            using (var frm = Open())
+            {
+                Key(frm, 0, "JAN", "4901234567894");
+                ((DataGridView)frm.mrsMeisai).CurrentCell = frm.mrsMeisai.Rows[0].Cells["KOSU"];
+                Screen.Type(frm, "3\r");
+                Assert.Equal(3m, frm.mrsMeisai[0, "KOSU"].Value);
+            }
+        }
+
+        [Fact]
         public void DepartmentLineTakesPriceAndCost()
         {
             using (var frm = Open())

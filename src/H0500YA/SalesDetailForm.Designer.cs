@@ -142,7 +142,7 @@ namespace SalesDetailEntry
 			//
 			this.txtDDate.Location = new System.Drawing.Point(490, 12);
 			this.txtDDate.Size = new System.Drawing.Size(90, 22);
-			this.txtDDate.TabIndex = 3;
+			this.txtDDate.TabIndex = 14;
 			this.txtDDate.Tag = "9";
 			this.txtDDate.Name = "txtDDate";
 			this.txtDDate.GotFocus += new System.EventHandler(this.HeddaControl_GotFocus);
@@ -161,7 +161,7 @@ namespace SalesDetailEntry
 			//
 			this.txt返品元伝票日付.Location = new System.Drawing.Point(710, 12);
 			this.txt返品元伝票日付.Size = new System.Drawing.Size(90, 22);
-			this.txt返品元伝票日付.TabIndex = 4;
+			this.txt返品元伝票日付.TabIndex = 10;
 			this.txt返品元伝票日付.Tag = "7";
 			this.txt返品元伝票日付.Visible = false;
 			this.txt返品元伝票日付.Name = "txt返品元伝票日付";
@@ -180,7 +180,7 @@ namespace SalesDetailEntry
 			//
 			this.txtTenpo.Location = new System.Drawing.Point(80, 40);
 			this.txtTenpo.Size = new System.Drawing.Size(60, 22);
-			this.txtTenpo.TabIndex = 5;
+			this.txtTenpo.TabIndex = 3;
 			this.txtTenpo.Tag = "3";
 			this.txtTenpo.Name = "txtTenpo";
 			this.txtTenpo.GotFocus += new System.EventHandler(this.HeddaControl_GotFocus);
@@ -193,7 +193,7 @@ namespace SalesDetailEntry
 			this.cboTenpo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cboTenpo.Location = new System.Drawing.Point(145, 40);
 			this.cboTenpo.Size = new System.Drawing.Size(20, 22);
-			this.cboTenpo.TabIndex = 6;
+			this.cboTenpo.TabIndex = 4;
 			this.cboTenpo.TabStop = false;
 			this.cboTenpo.Name = "cboTenpo";
 			this.cboTenpo.DropDown += new System.EventHandler(this.cboTenpo_DropDown);
@@ -218,7 +218,7 @@ namespace SalesDetailEntry
 			//
 			this.txtRegi.Location = new System.Drawing.Point(490, 40);
 			this.txtRegi.Size = new System.Drawing.Size(50, 22);
-			this.txtRegi.TabIndex = 7;
+			this.txtRegi.TabIndex = 13;
 			this.txtRegi.Tag = "8";
 			this.txtRegi.Name = "txtRegi";
 			this.txtRegi.GotFocus += new System.EventHandler(this.HeddaControl_GotFocus);
@@ -234,7 +234,7 @@ namespace SalesDetailEntry
 			//
 			this.txtDenp.Location = new System.Drawing.Point(710, 40);
 			this.txtDenp.Size = new System.Drawing.Size(90, 22);
-			this.txtDenp.TabIndex = 8;
+			this.txtDenp.TabIndex = 15;
 			this.txtDenp.Tag = "10";
 			this.txtDenp.Name = "txtDenp";
 			this.txtDenp.GotFocus += new System.EventHandler(this.HeddaControl_GotFocus);
@@ -250,7 +250,7 @@ namespace SalesDetailEntry
 			//
 			this.txt顧客.Location = new System.Drawing.Point(80, 68);
 			this.txt顧客.Size = new System.Drawing.Size(100, 22);
-			this.txt顧客.TabIndex = 9;
+			this.txt顧客.TabIndex = 5;
 			this.txt顧客.Tag = "4";
 			this.txt顧客.Name = "txt顧客";
 			this.txt顧客.GotFocus += new System.EventHandler(this.HeddaControl_GotFocus);
@@ -276,7 +276,7 @@ namespace SalesDetailEntry
 			//
 			this.txt客層.Location = new System.Drawing.Point(490, 68);
 			this.txt客層.Size = new System.Drawing.Size(50, 22);
-			this.txt客層.TabIndex = 10;
+			this.txt客層.TabIndex = 6;
 			this.txt客層.Tag = "5";
 			this.txt客層.Name = "txt客層";
 			this.txt客層.GotFocus += new System.EventHandler(this.HeddaControl_GotFocus);
@@ -289,7 +289,7 @@ namespace SalesDetailEntry
 			this.cbo客層.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbo客層.Location = new System.Drawing.Point(545, 68);
 			this.cbo客層.Size = new System.Drawing.Size(20, 22);
-			this.cbo客層.TabIndex = 11;
+			this.cbo客層.TabIndex = 7;
 			this.cbo客層.TabStop = false;
 			this.cbo客層.Name = "cbo客層";
 			this.cbo客層.DropDown += new System.EventHandler(this.cbo客層_DropDown);
@@ -314,7 +314,7 @@ namespace SalesDetailEntry
 			//
 			this.txtTanto.Location = new System.Drawing.Point(80, 96);
 			this.txtTanto.Size = new System.Drawing.Size(60, 22);
-			this.txtTanto.TabIndex = 12;
+			this.txtTanto.TabIndex = 8;
 			this.txtTanto.Tag = "6";
 			this.txtTanto.Name = "txtTanto";
 			this.txtTanto.GotFocus += new System.EventHandler(this.HeddaControl_GotFocus);
@@ -327,7 +327,7 @@ namespace SalesDetailEntry
 			this.cboTanto.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cboTanto.Location = new System.Drawing.Point(145, 96);
 			this.cboTanto.Size = new System.Drawing.Size(20, 22);
-			this.cboTanto.TabIndex = 13;
+			this.cboTanto.TabIndex = 9;
 			this.cboTanto.TabStop = false;
 			this.cboTanto.Name = "cboTanto";
 			this.cboTanto.DropDown += new System.EventHandler(this.cboTanto_DropDown);
@@ -352,7 +352,7 @@ namespace SalesDetailEntry
 			//
 			this.txtSeller.Location = new System.Drawing.Point(490, 96);
 			this.txtSeller.Size = new System.Drawing.Size(60, 22);
-			this.txtSeller.TabIndex = 14;
+			this.txtSeller.TabIndex = 11;
 			this.txtSeller.Name = "txtSeller";
 			this.txtSeller.DoubleClick += new System.EventHandler(this.txtSeller_DoubleClick);
 			this.txtSeller.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtSeller_KeyDown);
@@ -362,7 +362,7 @@ namespace SalesDetailEntry
 			this.cboSeller.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cboSeller.Location = new System.Drawing.Point(555, 96);
 			this.cboSeller.Size = new System.Drawing.Size(20, 22);
-			this.cboSeller.TabIndex = 15;
+			this.cboSeller.TabIndex = 12;
 			this.cboSeller.TabStop = false;
 			this.cboSeller.Name = "cboSeller";
 			this.cboSeller.DropDown += new System.EventHandler(this.cboSeller_DropDown);
