@@ -40,6 +40,13 @@ namespace SalesDetailEntry.Tests
 
                 // the bulk line (MKUBN 1) is not handed to CrossMall; the other line's product is
                 Assert.Equal(new[] { 4901234567894L }, modH0501YA.gobjToH0161MT.mlstJAN.ToArray());
+
+                // a line whose product has left the master finds no tax record: the slip still shows, with a warning
+                var shown = Screen.Answer("OK");
+                frm.txtDenp.Text = "1002";
+                Press(frm, Keys.F5);
+                Assert.Equal(new[] { "税率の取得失敗" }, shown.ToArray());
+                Assert.Equal(new object[] { "鈴木花子", "商品未登録", "0%" }, new[] { frm.lbl顧客NM.Text, frm.mrsMeisai[0, "JAN_NM"].Value, frm.mrsMeisai[0, "TAX"].Value });
             }
         }
 

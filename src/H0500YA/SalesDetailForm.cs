@@ -9,7 +9,7 @@ namespace SalesDetailEntry
     {
         private void SalesDetailForm_Load(object sender, EventArgs e)
         {
-            mctrlKey = new Control[] { null, cboKUBUN, chkPrint, txtTenpo, txt顧客, txt客層, txtTanto, txt返品元伝票日付, txtRegi, txtDDate, txtDenp, txtBiko };
+            mctrlKey = new Control[] { null, cboKUBUN, chkPrint, txtTenpo, txt顧客, txt客層, txtTanto, txt返品元伝票日付, txtRegi, txtDDate, txtDenp, txtBiko, txtSeller };
             mXml画面定義 = new XmlData(Application.StartupPath + C_FILE_MyXML.Replace('\\', Path.DirectorySeparatorChar));
             modH0501YA.gudt項目Data = mXml画面定義.fnc項目Data(11);
 
@@ -83,8 +83,9 @@ namespace SalesDetailEntry
         /// <summary>部門明細の原価・原価金額を標準売価から設定する</summary>
         private void subSetDKIN(decimal decUKIN, int i)
         {
-            modH0501YA.gudtMeisai[i].decDKIN = modH0501YA.gudtMeisai[i].decUKIN;
-            modH0501YA.gudtMeisai[i].decDKINS = modH0501YA.gudtMeisai[i].decUKINS;
+            cls共通.mclsTAX linTax = new cls共通.mclsTAX();
+            modH0501YA.gudtMeisai[i].decDKIN = modH0501YA.gudtMeisai[i].intTAXKUBN == 1 ? linTax.GetPriceWithoutTax(decUKIN, modH0501YA.gudtMeisai[i].decTAXRATE, 0, modH0501YA.gint端数処理) : decUKIN;
+            modH0501YA.gudtMeisai[i].decDKINS = modH0501YA.gudtMeisai[i].intTAXKUBN == 0 ? linTax.GetPriceWithTax(decUKIN, modH0501YA.gudtMeisai[i].decTAXRATE, 0, modH0501YA.gint端数処理) : decUKIN;
             modH0501YA.gudtMeisai[i].decDKEI = modH0501YA.gudtMeisai[i].decDKIN * modH0501YA.gudtMeisai[i].decKOSU;
             modH0501YA.gudtMeisai[i].decDKEIS = modH0501YA.gudtMeisai[i].decDKINS * modH0501YA.gudtMeisai[i].decKOSU;
         }

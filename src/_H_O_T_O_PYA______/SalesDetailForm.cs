@@ -470,6 +470,11 @@ namespace SalesDetailEntry
                     modH0501YA.gudtMeisai[i].decTAXRATE = 0;
                     modH0501YA.gudtMeisai[i].decTAXRATE_D = 0;
                 }
+                else if ((TaxInfo1 == null) || (TaxInfoD == null))
+                {
+                    //税率の取得に失敗
+                    strMsg = "税率の取得失敗";
+                }
                 else
                 {
                     //課税の場合
@@ -541,6 +546,10 @@ namespace SalesDetailEntry
                 }
                 #endregion
                 modH0501YA.gdec割引率Old[j + 1] = Conversion.Int(decPER);
+            }
+            if (strMsg != "" && !mblnChk_Cancel)
+            {
+                MessageBox.Show(strMsg, "確認", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             mstrNextFocus = "";
         }

@@ -246,7 +246,7 @@ namespace SalesDetailEntry
                 if (("未登録" == modH0501MF_Get.fncGetNM_MyTable(modH0501MF_Get.gdtbTANTO, lngRet)))
                 {
                     strMSG = "販売者番号の登録がありません";
-                    intFocus = 6;
+                    intFocus = 12;
                 }
             }
 
