@@ -725,7 +725,7 @@ namespace SalesDetailEntry
 				var dlg = new Frm商品売上履歴.mFrm商品売上履歴();
 
 				var _with1 = dlg;
-				_with1.CommDB = (clsCommDB.mclsCommDB)modH0501YA.gobjCommDB;
+				_with1.CommDB = modH0501YA.gobjCommDB;
 
 				_with1.lngJAN = modH0501YA.glngMrsJAN;
 				//売上伝票の商品売上履歴
@@ -757,7 +757,7 @@ namespace SalesDetailEntry
 				var dlg = new Frm顧客売上履歴.mFrm顧客売上履歴();
 
 				var _with2 = dlg;
-				_with2.CommDB = (clsCommDB.mclsCommDB)modH0501YA.gobjCommDB;
+				_with2.CommDB = modH0501YA.gobjCommDB;
 
 				_with2.lngCCD = lng顧客;
 				//売上伝票の商品売上履歴

@@ -141,7 +141,7 @@ namespace SalesDetailEntry
             };
             var udtT = new clsURTZ.ClsURTZ.Data_T();
             clsURTZ.ClsURTZ.Data_M[] udtM = null;
-            if (!new clsURTZ.ClsURTZ((clsCommDB.mclsCommDB)modH0501YA.gobjCommDB).fncGetDenpyo(ref udtKey, ref udtT, ref udtM))
+            if (!new clsURTZ.ClsURTZ(modH0501YA.gobjCommDB).fncGetDenpyo(ref udtKey, ref udtT, ref udtM))
             {
                 if (!mblnChk_Cancel)
                 {

@@ -20,8 +20,7 @@ namespace FrmMT2_SYOHN_GET
         protected override DataTable fncGetList()
         {
             mblnOutFlag = false;
-            var objDB = (clsCommDB.mclsCommDB)SalesDetailEntry.modH0501YA.gobjCommDB;
-            return objDB.fncGetTable("SELECT cd, nm, ukin FROM syohn WHERE kaisya = @p0 AND deldate = 0 ORDER BY cd", mintInKaisya);
+            return SalesDetailEntry.modH0501YA.gobjCommDB.fncGetTable("SELECT cd, nm, ukin FROM syohn WHERE kaisya = @p0 AND deldate = 0 ORDER BY cd", mintInKaisya);
         }
 
         public override void subChoose()

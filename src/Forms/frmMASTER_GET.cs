@@ -42,14 +42,13 @@ namespace frmMASTER_GET
         /// <summary>一覧の表（列 CD, NM, …）</summary>
         protected virtual DataTable fncGetList()
         {
-            var objDB = (clsCommDB.mclsCommDB)modH0501YA.gobjCommDB;
             switch (mintInKind)
             {
                 case 3: return modH0501MF_Get.gdtbTENPO;
                 case 13: return modH0501MF_Get.gdtbKYAKUSOU;
                 case 14: return modH0501MF_Get.gdtbTANTO;
-                case 5: return objDB.fncGetTable("SELECT cd, nm FROM bumon WHERE kaisya = @p0 ORDER BY cd", mintInKaisya);
-                default: return objDB.fncGetTable("SELECT ccd AS cd, nm FROM kmf WHERE kaisya = @p0 AND deldate = 0 ORDER BY ccd", mintInKaisya);
+                case 5: return modH0501YA.gobjCommDB.fncGetTable("SELECT cd, nm FROM bumon WHERE kaisya = @p0 ORDER BY cd", mintInKaisya);
+                default: return modH0501YA.gobjCommDB.fncGetTable("SELECT ccd AS cd, nm FROM kmf WHERE kaisya = @p0 AND deldate = 0 ORDER BY ccd", mintInKaisya);
             }
         }
 

@@ -22,7 +22,7 @@ namespace SalesDetailEntry
         public static MeisaiMemo[] gudtMeisaiMemo;
         public static decimal[] gdec割引率Old;
 
-        public static object gobjCommDB;
+        public static clsCommDB.mclsCommDB gobjCommDB;
         public static ProductMaster.ProductMasterModule gobjSYOHN;
         public static clsBUMON.mclsBUMON gobjBumon;
         public static TaxMaster.TaxMasterModule gobjTaxmf;
