@@ -724,14 +724,13 @@ namespace SalesDetailEntry
 			{
 				var dlg = new Frm商品売上履歴.mFrm商品売上履歴();
 
-				var _with1 = dlg;
-				_with1.CommDB = modH0501YA.gobjCommDB;
+				dlg.CommDB = modH0501YA.gobjCommDB;
 
-				_with1.lngJAN = modH0501YA.glngMrsJAN;
+				dlg.lngJAN = modH0501YA.glngMrsJAN;
 				//売上伝票の商品売上履歴
-				_with1.intSyohnTenpoLock = modH0501YA.gintSyohnTenpoLock; //商品店舗在庫読込み
-				_with1.intSyoriTenpo = modH0501YA.gintIni処理店舗;
-				_with1.intMyTenpo = Conversions.ToInteger(txtTenpo.Text);
+				dlg.intSyohnTenpoLock = modH0501YA.gintSyohnTenpoLock; //商品店舗在庫読込み
+				dlg.intSyoriTenpo = modH0501YA.gintIni処理店舗;
+				dlg.intMyTenpo = Conversions.ToInteger(txtTenpo.Text);
 
 				dlg.ShowDialog();
 				//商品売上履歴の終了
@@ -756,14 +755,13 @@ namespace SalesDetailEntry
 			{
 				var dlg = new Frm顧客売上履歴.mFrm顧客売上履歴();
 
-				var _with2 = dlg;
-				_with2.CommDB = modH0501YA.gobjCommDB;
+				dlg.CommDB = modH0501YA.gobjCommDB;
 
-				_with2.lngCCD = lng顧客;
+				dlg.lngCCD = lng顧客;
 				//売上伝票の商品売上履歴
-				_with2.intSyohnTenpoLock = modH0501YA.gintSyohnTenpoLock; //商品店舗在庫読込み
-				_with2.intSyoriTenpo = modH0501YA.gintIni処理店舗;
-				_with2.intMyTenpo = Conversions.ToInteger(txtTenpo.Text);
+				dlg.intSyohnTenpoLock = modH0501YA.gintSyohnTenpoLock; //商品店舗在庫読込み
+				dlg.intSyoriTenpo = modH0501YA.gintIni処理店舗;
+				dlg.intMyTenpo = Conversions.ToInteger(txtTenpo.Text);
 				dlg.ShowDialog();
 				//商品売上履歴の終了
 				this.Refresh();

@@ -19,12 +19,11 @@ namespace SalesDetailEntry
             // 一括ラベルの場合
             if (0 < modH0501YA.gintKYAKU_Lable_CD)
             {
-                cls共通処理.cls共通.mClsＪＡＮ管理 guusJAN = modH0501YA.gobj共通JAN;
-                guusJAN.mlngInJAN = lngCCD;
-                guusJAN.mintKYAKU_Label_CD = modH0501YA.gintKYAKU_Lable_CD;
-                if (guusJAN.Fnc顧客ラベル処理())
+                modH0501YA.gobj共通JAN.mlngInJAN = lngCCD;
+                modH0501YA.gobj共通JAN.mintKYAKU_Label_CD = modH0501YA.gintKYAKU_Lable_CD;
+                if (modH0501YA.gobj共通JAN.Fnc顧客ラベル処理())
                 {
-                    lngCCD = guusJAN.mlngOutJAN;
+                    lngCCD = modH0501YA.gobj共通JAN.mlngOutJAN;
                     //得意先コードの表示
                     txt顧客.Text = Convert.ToString(modH0501YA.gobj共通JAN.mlngOutJAN);
                 }
@@ -35,7 +34,6 @@ namespace SalesDetailEntry
                     lbl顧客NM.Text = "得意先コード 未登録";
                     return;
                 }
-                guusJAN = null;
             }
 
             modH0501YA.gobjKmf.mintKaisya = modH0501YA.gintIni会社;
@@ -487,8 +485,7 @@ namespace SalesDetailEntry
         {
             if ((eventArgs.KeyCode == System.Windows.Forms.Keys.Home))
             {
-                int lngCnt = 3;
-                long lngRet = fnc検索ByMasterGet(lngCnt, lblTenpoNM);
+                long lngRet = fnc検索ByMasterGet(3, lblTenpoNM);
                 if (-1 < lngRet)
                 {
                     txtTenpo.Text = Convert.ToString(lngRet);
@@ -503,10 +500,9 @@ namespace SalesDetailEntry
 
         private void txtTenpo_DoubleClick(object sender, EventArgs e)
         {
-            int lngCnt = 3;
             if (txtTenpo.Enabled)
             {
-                long lngRet = fnc検索ByMasterGet(lngCnt, lblTenpoNM);
+                long lngRet = fnc検索ByMasterGet(3, lblTenpoNM);
                 if (-1 < lngRet)
                 {
                     txtTenpo.Text = Convert.ToString(lngRet);
@@ -525,8 +521,7 @@ namespace SalesDetailEntry
         {
             if ((eventArgs.KeyCode == System.Windows.Forms.Keys.Home))
             {
-                int lngCnt = 22;
-                long lngRet = fnc検索ByMasterGet(lngCnt, lbl顧客NM);
+                long lngRet = fnc検索ByMasterGet(22, lbl顧客NM);
                 if (-1 < lngRet)
                 {
                     txt顧客.Text = Convert.ToString(lngRet);
@@ -538,8 +533,7 @@ namespace SalesDetailEntry
         {
             if (txt顧客.Enabled)
             {
-                int lngCnt = 22;
-                long lngRet = fnc検索ByMasterGet(lngCnt, lbl顧客NM);
+                long lngRet = fnc検索ByMasterGet(22, lbl顧客NM);
                 if (-1 < lngRet)
                 {
                     txt顧客.Text = Convert.ToString(lngRet);
@@ -552,8 +546,7 @@ namespace SalesDetailEntry
         {
             if ((eventArgs.KeyCode == System.Windows.Forms.Keys.Home))
             {
-                int lngCnt = 13;
-                long lngRet = fnc検索ByMasterGet(lngCnt, lbl客層NM);
+                long lngRet = fnc検索ByMasterGet(13, lbl客層NM);
                 if (-1 < lngRet)
                 {
                     txt客層.Text = Convert.ToString(lngRet);
@@ -568,10 +561,9 @@ namespace SalesDetailEntry
 
         private void txt客層_DoubleClick(object sender, EventArgs e)
         {
-            int lngCnt = 13;
             if (txt客層.Enabled)
             {
-                long lngRet = fnc検索ByMasterGet(lngCnt, lbl客層NM);
+                long lngRet = fnc検索ByMasterGet(13, lbl客層NM);
                 if (-1 < lngRet)
                 {
                     txt客層.Text = Convert.ToString(lngRet);
@@ -591,8 +583,7 @@ namespace SalesDetailEntry
             if ((eventArgs.KeyCode == System.Windows.Forms.Keys.Home))
             {
 
-                int lngCnt = 14;
-                long lngRet = fnc検索ByMasterGet(lngCnt, lblTantoNM);
+                long lngRet = fnc検索ByMasterGet(14, lblTantoNM);
                 if (-1 < lngRet)
                 {
                     txtTanto.Text = Convert.ToString(lngRet);
@@ -607,10 +598,9 @@ namespace SalesDetailEntry
 
         private void txtTanto_DoubleClick(object sender, EventArgs e)
         {
-            int lngCnt = 14;
             if (txtTanto.Enabled)
             {
-                long lngRet = fnc検索ByMasterGet(lngCnt, lblTantoNM);
+                long lngRet = fnc検索ByMasterGet(14, lblTantoNM);
                 if (-1 < lngRet)
                 {
                     txtTanto.Text = Convert.ToString(lngRet);
@@ -630,8 +620,7 @@ namespace SalesDetailEntry
         {
             if ((eventArgs.KeyCode == System.Windows.Forms.Keys.Home))
             {
-                int lngCnt = 14;
-                long lngRet = fnc検索ByMasterGet(lngCnt, null);
+                long lngRet = fnc検索ByMasterGet(14, null);
                 if (-1 < lngRet)
                 {
                     txtSeller.Text = Convert.ToString(lngRet);
@@ -641,10 +630,9 @@ namespace SalesDetailEntry
 
         private void txtSeller_DoubleClick(object sender, EventArgs e)
         {
-            int lngCnt = 14;
             if (txtSeller.Enabled)
             {
-                long lngRet = fnc検索ByMasterGet(lngCnt, null);
+                long lngRet = fnc検索ByMasterGet(14, null);
                 if (-1 < lngRet)
                 {
                     txtSeller.Text = Convert.ToString(lngRet);
@@ -659,13 +647,11 @@ namespace SalesDetailEntry
 
         private void cboTenpo_DropDown(object sender, EventArgs e)
         {
-            var _with1 = cboTenpo;
-            _with1.Width = _with1.Width + lblTenpoNM.Width;
+            cboTenpo.Width = cboTenpo.Width + lblTenpoNM.Width;
         }
         private void cboTenpo_DropDownClosed(object sender, EventArgs e)
         {
-            var _with2 = cboTenpo;
-            _with2.Width = _with2.Width - lblTenpoNM.Width;
+            cboTenpo.Width = cboTenpo.Width - lblTenpoNM.Width;
             txt顧客.Focus();
         }
         private void cboTenpo_SelectionChangeCommitted(object sender, EventArgs e)
@@ -677,13 +663,11 @@ namespace SalesDetailEntry
 
         private void cbo客層_DropDown(object sender, EventArgs e)
         {
-            var _with3 = cbo客層;
-            _with3.Width = _with3.Width + lbl客層NM.Width;
+            cbo客層.Width = cbo客層.Width + lbl客層NM.Width;
         }
         private void cbo客層_DropDownClosed(object sender, EventArgs e)
         {
-            var _with4 = cbo客層;
-            _with4.Width = _with4.Width - lbl客層NM.Width;
+            cbo客層.Width = cbo客層.Width - lbl客層NM.Width;
             txt客層.Focus();
         }
         private void cbo客層_SelectionChangeCommitted(object sender, EventArgs e)
@@ -695,13 +679,11 @@ namespace SalesDetailEntry
 
         private void cboTanto_DropDown(object sender, EventArgs e)
         {
-            var _with5 = cboTanto;
-            _with5.Width = _with5.Width + lblTantoNM.Width;
+            cboTanto.Width = cboTanto.Width + lblTantoNM.Width;
         }
         private void cboTanto_DropDownClosed(object sender, EventArgs e)
         {
-            var _with6 = cboTanto;
-            _with6.Width = _with6.Width - lblTantoNM.Width;
+            cboTanto.Width = cboTanto.Width - lblTantoNM.Width;
             SelectNextControl(txtTanto, true, true, true, true);
         }
         private void cboTanto_SelectionChangeCommitted(object sender, EventArgs e)
@@ -713,13 +695,11 @@ namespace SalesDetailEntry
 
         private void cboSeller_DropDown(object sender, EventArgs e)
         {
-            var _with7 = cboSeller;
-            _with7.Width = _with7.Width + lblTantoNM.Width;
+            cboSeller.Width = cboSeller.Width + lblTantoNM.Width;
         }
         private void cboSeller_DropDownClosed(object sender, EventArgs e)
         {
-            var _with8 = cboSeller;
-            _with8.Width = _with8.Width - lblTantoNM.Width;
+            cboSeller.Width = cboSeller.Width - lblTantoNM.Width;
             SelectNextControl(txtSeller, true, true, true, true);
         }
         private void cboSeller_SelectionChangeCommitted(object sender, EventArgs e)

@@ -157,8 +157,7 @@ namespace SalesDetailEntry
 			{
 				if (modH0501YA.gblnBumonIsCode)
 				{
-					int masterKind = 5;
-					int departmentCode = checked((int)fnc検索ByMasterGet(masterKind, null));
+					int departmentCode = checked((int)fnc検索ByMasterGet(5, null));
 					if (-1 < departmentCode)
 					{
 						((NumericUpDownEditingControl)sender).Value = departmentCode;
@@ -296,19 +295,17 @@ namespace SalesDetailEntry
 					decimal standardPrice = new decimal(Conversion.Val(inputValue));
 					if (fncCell_HKIN(rowIndex, standardPrice, false))
 					{
-						clsURTZ.ClsURTZ.Data_M[] hkinDetails = modH0501YA.gudtMeisai;
-						int hkinIndex = rowIndex + 1;
-						if (hkinDetails[hkinIndex].intTAXKUBN == 1)
+						if (modH0501YA.gudtMeisai[rowIndex + 1].intTAXKUBN == 1)
 						{
-							if (hkinDetails[hkinIndex].decUKEIS != 0m)
+							if (modH0501YA.gudtMeisai[rowIndex + 1].decUKEIS != 0m)
 							{
-								discountRate = hkinDetails[hkinIndex].decNEBKS * 100m / hkinDetails[hkinIndex].decUKEIS;
+								discountRate = modH0501YA.gudtMeisai[rowIndex + 1].decNEBKS * 100m / modH0501YA.gudtMeisai[rowIndex + 1].decUKEIS;
 								mrsMeisai[rowIndex, "WARIBIKI"].Value = Convert.ToInt32(discountRate);
 							}
 						}
-						else if (hkinDetails[hkinIndex].decUKEI != 0m)
+						else if (modH0501YA.gudtMeisai[rowIndex + 1].decUKEI != 0m)
 						{
-							discountRate = hkinDetails[hkinIndex].decNEBK * 100m / hkinDetails[hkinIndex].decUKEI;
+							discountRate = modH0501YA.gudtMeisai[rowIndex + 1].decNEBK * 100m / modH0501YA.gudtMeisai[rowIndex + 1].decUKEI;
 							mrsMeisai[rowIndex, "WARIBIKI"].Value = Convert.ToInt32(discountRate);
 						}
 						if (modH0501YA.gudtMeisai[rowIndex + 1].lngJAN == 0L && modH0501YA.gudtMeisai[rowIndex + 1].intBUMON > 0)
@@ -322,19 +319,17 @@ namespace SalesDetailEntry
 					salesPrice = new decimal(Conversion.Val(inputValue));
 					if (fncCell_URKIN(rowIndex, salesPrice, false))
 					{
-						clsURTZ.ClsURTZ.Data_M[] urkinDetails = modH0501YA.gudtMeisai;
-						int urkinIndex = rowIndex + 1;
-						if (urkinDetails[urkinIndex].intTAXKUBN == 1)
+						if (modH0501YA.gudtMeisai[rowIndex + 1].intTAXKUBN == 1)
 						{
-							if (urkinDetails[urkinIndex].decUKEIS != 0m)
+							if (modH0501YA.gudtMeisai[rowIndex + 1].decUKEIS != 0m)
 							{
-								discountRate = urkinDetails[urkinIndex].decNEBKS * 100m / urkinDetails[urkinIndex].decUKEIS;
+								discountRate = modH0501YA.gudtMeisai[rowIndex + 1].decNEBKS * 100m / modH0501YA.gudtMeisai[rowIndex + 1].decUKEIS;
 								mrsMeisai[rowIndex, "WARIBIKI"].Value = Convert.ToInt32(discountRate);
 							}
 						}
-						else if (urkinDetails[urkinIndex].decUKEI != 0m)
+						else if (modH0501YA.gudtMeisai[rowIndex + 1].decUKEI != 0m)
 						{
-							discountRate = urkinDetails[urkinIndex].decNEBK * 100m / urkinDetails[urkinIndex].decUKEI;
+							discountRate = modH0501YA.gudtMeisai[rowIndex + 1].decNEBK * 100m / modH0501YA.gudtMeisai[rowIndex + 1].decUKEI;
 							mrsMeisai[rowIndex, "WARIBIKI"].Value = Convert.ToInt32(discountRate);
 						}
 					}
@@ -372,10 +367,9 @@ namespace SalesDetailEntry
 			TaxMaster.TaxInfo taxInfo2;
 			TaxMaster.TaxInfo taxInfoD;
 
-			ProductMaster.ProductMasterModule.Data[] products = modH0501YA.gobjSYOHN.mudtSYOHN;
-			products[0].mintKAISYA = modH0501YA.gintIni会社;
-			products[0].mintTENPO = modMyTool.fncCheck_CInt(txtTenpo.Text);
-			products[0].mlngCD = lngJAN;
+			modH0501YA.gobjSYOHN.mudtSYOHN[0].mintKAISYA = modH0501YA.gintIni会社;
+			modH0501YA.gobjSYOHN.mudtSYOHN[0].mintTENPO = modMyTool.fncCheck_CInt(txtTenpo.Text);
+			modH0501YA.gobjSYOHN.mudtSYOHN[0].mlngCD = lngJAN;
 			if (!(modH0501YA.gobjSYOHN.fnc商品_get() && modH0501YA.gobjSYOHN.mudtSYOHN[0].mintDELDATE == 0))
 			{
 				return modMessage.gstrMsg商品未登録;
