@@ -26,7 +26,7 @@ namespace SalesDetailEntry
             modH0501YA.gintIni会社 = int.Parse(app["会社"]);
             modH0501YA.gintIni処理店舗 = int.Parse(app["処理店舗"]);
             modH0501YA.gintSyohnTenpoLock = int.Parse(app["商品店舗Lock"]);
-            modH0501YA.gintKYAKU_Lable_CD = int.Parse(app["顧客ラベルCD"]);
+            modH0501YA.gintKYAKU_Label_CD = int.Parse(app["顧客ラベルCD"]);
             modH0501YA.gblnBumonIsCode = app["BumonIsCode"] == "1";
             modH0501YA.gblnColorNameType = app["ColorNameType"] == "1";
             modH0501YA.gblnSizeNameType = app["SizeNameType"] == "1";

@@ -562,12 +562,12 @@ namespace SalesDetailEntry
         /// <param name="udtKey">来店キー</param>
         private void sub表示HeddaKey(clsURTZ.ClsURTZ.Data_Key udtKey, clsURTZ.ClsURTZ.Data_T udtT)
         {
-            bool blnFfag;
+            bool blnFlag;
             string strName;
             string strOptNm;
             strName = "";
             strOptNm = "";
-            blnFfag = true;
+            blnFlag = true;
 
             txtTenpo.Text = udtKey.intTENPO.ToString();
             lblTenpoNM.Text = modH0501MF_Get.fncGetNM_MyTable(modH0501MF_Get.gdtbTENPO, udtKey.intTENPO);
@@ -587,8 +587,8 @@ namespace SalesDetailEntry
             else
             {
                 modH0501YA.gobjKmf.mintKaisya = modH0501YA.gintIni会社;
-                blnFfag = modH0501YA.gobjKmf.fncGetByCCD(udtKey.lngCCD);
-                if (blnFfag)
+                blnFlag = modH0501YA.gobjKmf.fncGetByCCD(udtKey.lngCCD);
+                if (blnFlag)
                 {
                     lbl顧客NM.Text = modH0501YA.gobjKmf.mudtKMF[0].mstrNM;
                 }

@@ -17,10 +17,10 @@ namespace SalesDetailEntry
             long lngCCD = modMyTool.fncCheck_CLng(txt顧客.Text);
             string strMSG;
             // 一括ラベルの場合
-            if (0 < modH0501YA.gintKYAKU_Lable_CD)
+            if (0 < modH0501YA.gintKYAKU_Label_CD)
             {
                 modH0501YA.gobj共通JAN.mlngInJAN = lngCCD;
-                modH0501YA.gobj共通JAN.mintKYAKU_Label_CD = modH0501YA.gintKYAKU_Lable_CD;
+                modH0501YA.gobj共通JAN.mintKYAKU_Label_CD = modH0501YA.gintKYAKU_Label_CD;
                 if (modH0501YA.gobj共通JAN.Fnc顧客ラベル処理())
                 {
                     lngCCD = modH0501YA.gobj共通JAN.mlngOutJAN;
@@ -778,22 +778,22 @@ namespace SalesDetailEntry
         }
         private void mrsMeisai_CellContentClick(System.Object sender, GrapeCity.Win.MultiRow.CellEventArgs e)
         {
-            int lngRow = e.RowIndex;
+            int intRow = e.RowIndex;
             string strName = e.CellName;
 
             switch (strName)
             {
                 case "chkDelete":
                     {
-                        if ((Convert.ToInt16(mrsMeisai[lngRow, "chkDelete"].Value) == 0))
+                        if ((Convert.ToInt16(mrsMeisai[intRow, "chkDelete"].Value) == 0))
                         {
-                            mrsMeisai[lngRow, "chkDelete"].Value = 1;
-                            modH0501YA.gudtMeisai[lngRow + 1].intchkDelete = 1;
+                            mrsMeisai[intRow, "chkDelete"].Value = 1;
+                            modH0501YA.gudtMeisai[intRow + 1].intchkDelete = 1;
                         }
                         else
                         {
-                            mrsMeisai[lngRow, "chkDelete"].Value = 0;
-                            modH0501YA.gudtMeisai[lngRow + 1].intchkDelete = 0;
+                            mrsMeisai[intRow, "chkDelete"].Value = 0;
+                            modH0501YA.gudtMeisai[intRow + 1].intchkDelete = 0;
                         }
                         subTotal_Mrs();
                         break;

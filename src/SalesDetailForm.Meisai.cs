@@ -487,7 +487,7 @@ namespace SalesDetailEntry
 				details[detailIndex].intMIX = 0;
 				details[detailIndex].intTOKUBAI = 0;
 				details[detailIndex].intNKUBN = 0;
-				details[detailIndex].intKYKSO1 = 0m;
+				details[detailIndex].decKYKSO1 = 0m;
 				details[detailIndex].intZKOSIN = 0;
 				details[detailIndex].lngJan_Old = 0L;
 				details[detailIndex].decZKOSU_Old = 0m;

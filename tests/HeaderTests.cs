@@ -78,7 +78,7 @@ namespace SalesDetailEntry.Tests
                 Screen.Call(frm, "txt顧客_Validated", frm.txt顧客, EventArgs.Empty);
                 Assert.Equal("得意先コード 未登録", frm.lbl顧客NM.Text);
 
-                modH0501YA.gintKYAKU_Lable_CD = 25;
+                modH0501YA.gintKYAKU_Label_CD = 25;
                 frm.txt顧客.Text = "2500000010019";
                 Screen.Call(frm, "txt顧客_Validated", frm.txt顧客, EventArgs.Empty);
                 Assert.Equal(new[] { "1001", "山田太郎" }, new[] { frm.txt顧客.Text, frm.lbl顧客NM.Text });

@@ -89,7 +89,7 @@ namespace clsURTZ
             public int intKIKAKCD1, intKIKAKCD2, intKIKAKCD3, intKIKAKCD4, intKIKAKCD5, intKIKAKCD6;
             public int intHINKUBN1, intHINKUBN2, intGENKA, intPRES, intSIRTAX;
             public int intTAXKUBN, intTAXNO, intTAXNO_D, intTAXSWITCHFLAG;
-            public decimal intKYKSO1;
+            public decimal decKYKSO1;
             public decimal decKOSU, decDKIN, decDKINS, decUKIN, decUKINS, decURKIN, decURKINS;
             public decimal decDKEI, decDKEIS, decUKEI, decUKEIS, decURKEN, decURKES, decNEBK, decNEBKS;
             public decimal decTAXRATE, decTAXRATE_D, decSKEIANBN, decMIXANBN, decTAXANBN;

@@ -40,7 +40,7 @@ namespace SalesDetailEntry
         public static int gintRound売価;
         public static int gint値引端数処理;
         public static int gintMaxGYO;
-        public static int gintKYAKU_Lable_CD;
+        public static int gintKYAKU_Label_CD;
         public static bool gblnBumonIsCode;
         public static bool gblnColorNameType;
         public static bool gblnSizeNameType;
