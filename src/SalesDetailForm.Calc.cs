@@ -520,14 +520,14 @@ namespace SalesDetailEntry
                     decURKEI = modH0501YA.gudtMeisai[i].decURKEN;
                     decUKEI = modH0501YA.gudtMeisai[i].decUKEI;
                 }
-                if (decimal.Compare(decUKEI, 0) == 0)
+                if (decUKEI == 0)
                 {
                     // ## 20131015 0割対策
                     decPER = 100;
                 }
                 else
                 {
-                    decPER = (((decNEBK * 100) / decUKEI) + new decimal(0.9));
+                    decPER = (((decNEBK * 100) / decUKEI) + 0.9m);
                 }
                 mrsMeisai[j, "WARIBIKI"].Value = Conversion.Int(decPER);
                 mrsMeisai[j, "HKIN"].Value = decHKIN;

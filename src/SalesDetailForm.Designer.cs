@@ -747,7 +747,7 @@ namespace SalesDetailEntry
 		private void sub顧客売上履歴()
 		{
 			long lng顧客 = 0;
-			if (Operators.CompareString(this.txt顧客.Text, "", false) == 0)
+			if (this.txt顧客.Text == "")
 				return;
 
 			lng顧客 = Conversions.ToLong(this.txt顧客.Text);

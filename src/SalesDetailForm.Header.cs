@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Data;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace SalesDetailEntry
@@ -109,7 +108,7 @@ namespace SalesDetailEntry
             else
             {
                 object objCode = objSend.Text;
-                strRet = modH0501MF_Get.fncGetNM_MyTable(dtb, RuntimeHelpers.GetObjectValue(objCode));
+                strRet = modH0501MF_Get.fncGetNM_MyTable(dtb, objCode);
                 if ((strRet != "未登録"))
                 {
                     objSend.Text = objCode.ToString();
@@ -428,7 +427,7 @@ namespace SalesDetailEntry
             decimal dec小計 = Conversions.ToDecimal(Strings.Replace(lblTURkei.Text, ",", "", 1, -1, Constants.vbBinaryCompare));
             decimal dec小計Tax = Conversions.ToDecimal(Strings.Replace(lblTtax.Text, ",", "", 1, -1, Constants.vbBinaryCompare));
             decimal dec小計値引 = Conversions.ToDecimal(Strings.Replace(txt小計値引.Text, ",", "", 1, -1, Constants.vbBinaryCompare));
-            lblTotal.Text = Strings.Format(decimal.Subtract(decimal.Add(dec小計, dec小計Tax), dec小計値引), "#,###,##0");
+            lblTotal.Text = Strings.Format(dec小計 + dec小計Tax - dec小計値引, "#,###,##0");
         }
         private void cboKUBUN_SelectedIndexChanged(object sender, EventArgs e)
         {

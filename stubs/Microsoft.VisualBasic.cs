@@ -121,13 +121,4 @@ namespace Microsoft.VisualBasic.CompilerServices
             return ParseDecimal(Value) != 0;
         }
     }
-
-    public static class Operators
-    {
-        public static int CompareString(string Left, string Right, bool TextCompare)
-        {
-            int intRet = string.Compare(Left ?? "", Right ?? "", TextCompare ? StringComparison.CurrentCultureIgnoreCase : StringComparison.Ordinal);
-            return Math.Sign(intRet);
-        }
-    }
 }
