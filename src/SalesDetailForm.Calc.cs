@@ -563,10 +563,6 @@ namespace SalesDetailEntry
         private void sub表示HeddaKey(clsURTZ.ClsURTZ.Data_Key udtKey, clsURTZ.ClsURTZ.Data_T udtT)
         {
             bool blnFlag;
-            string strName;
-            string strOptNm;
-            strName = "";
-            strOptNm = "";
             blnFlag = true;
 
             txtTenpo.Text = udtKey.intTENPO.ToString();
