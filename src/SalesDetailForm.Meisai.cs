@@ -477,7 +477,7 @@ namespace SalesDetailEntry
 			details[detailIndex].intLine = intMRow + 1;
 			details[detailIndex].intMKUBN = udtSYOHN.mintSETKUB;
 			details[detailIndex].intBGYO = 0;
-			details[detailIndex].lngTANTO = Conversions.ToLong(txtTanto.Text);
+			details[detailIndex].lngTANTO = modMyTool.fncCheck_CLng(txtTanto.Text);
 			details[detailIndex].intSIIRE = udtSYOHN.mintSIIRE;
 			details[detailIndex].intMAKER = udtSYOHN.mintMAKER;
 			details[detailIndex].intBUMON = udtSYOHN.mintBUMON;

@@ -50,6 +50,11 @@ namespace SalesDetailEntry.Tests
                 Assert.Equal("JAN", frm.mrsMeisai.CurrentCell.Name);
                 Assert.Equal(2, frm.mrsMeisai.RowCount);
             }
+            using (var frm = Screen.Open())    // 担当者が空のまま
+            {
+                Key(frm, 0, "JAN", "4901234567894");
+                Assert.Equal(new[] { "ワイシャツ", "1,100" }, new[] { frm.mrsMeisai[0, "JAN_NM"].Value, frm.lblTotal.Text });
+            }
         }
 
         [Fact]
