@@ -210,6 +210,9 @@ namespace GrapeCity.Win.MultiRow
                 case Keys.Home: case Keys.End: case Keys.Left: case Keys.Right:
                 case Keys.Back: case Keys.Delete:
                     return true;
+                case Keys.F1: case Keys.F2: case Keys.F3: case Keys.F4: case Keys.F5: case Keys.F6:
+                case Keys.F7: case Keys.F8: case Keys.F9: case Keys.F10: case Keys.F11: case Keys.F12:
+                    return false;   //ファンクションキーはフォームへ
             }
             return !dataGridViewWantsInputKey;
         }
